@@ -47,8 +47,7 @@ namespace UnityEngine {
 		public static readonly List<(string texture, Rect rect)> drawn = new List<(string texture, Rect rect)>();
 
 		public static bool Button(Rect position, string text, GUIStyle style) {
-			if (repaint)
-				DrawTexture(position, style.normal.background);
+			DrawTexture(position, style.normal.background);
 			return click is var (x, y) && x >= position.x && x < position.x + position.width
 				&& y >= position.y && y < position.y + position.height;
 		}
