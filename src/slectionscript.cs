@@ -109,9 +109,7 @@ public 	AudioClip loindsound;
 		LoadingLevelTexture = (Texture)Resources.Load("loading");
 		levelFrame = (Texture2D)Resources.Load("LevelsMenu/level screen");
 		LevelLockedTexture = (Texture)Resources.Load("LevelsMenu/lock");
-		// The x position goes through GetHeight, so it scales with screen height rather than
-		// width.
-		levelFramePos = new Rect(GetHeight(80),GetHeight(40),GetWidth(670),GetHeight(400)); 
+		levelFramePos = new Rect(GetWidth(80),GetHeight(40),GetWidth(670),GetHeight(400)); 
 		
 		
 		// The orientation is set before w and h are read again below, so those two fields hold the
