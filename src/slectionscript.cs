@@ -213,7 +213,7 @@ public 	AudioClip loindsound;
 		{
 			 // The score key holds no animal name, so all four animals read the same score for a
 			 // given level number.
-			 var levelhandler = PlayerPrefs.GetInt("level"+level);
+			 var level_score = PlayerPrefs.GetInt("level"+level);
 			 bool level_locked;
 			 
 			// A key that has never been saved reads as 0, so a missing unlock key counts as
@@ -243,25 +243,25 @@ public 	AudioClip loindsound;
 				// Stars from the score: 50 or more gives three, 30 to 49 two, 10 to 29 one, and
 				// below 10 none. For example, a score of 35 lights two stars and leaves the third
 				// unlit.
-				if(levelhandler>=50)
+				if(level_score>=50)
 					{
 						GUI.DrawTexture(new Rect(x+GetWidth(3),y+GetHeight(150),GetWidth(30),GetHeight(30)),StarActiveTexture);
 						GUI.DrawTexture(new Rect(x+GetWidth(33),y+GetHeight(150),GetWidth(30),GetHeight(30)),StarActiveTexture);
 						GUI.DrawTexture(new Rect(x+GetWidth(63),y+GetHeight(150),GetWidth(30),GetHeight(30)),StarActiveTexture);
 					}
-					if(levelhandler>=30 && levelhandler<50)
+					if(level_score>=30 && level_score<50)
 					{
 						GUI.DrawTexture(new Rect(x+GetWidth(3),y+GetHeight(150),GetWidth(30),GetHeight(30)),StarActiveTexture);
 						GUI.DrawTexture(new Rect(x+GetWidth(33),y+GetHeight(150),GetWidth(30),GetHeight(30)),StarActiveTexture);
 						GUI.DrawTexture(new Rect(x+GetWidth(63),y+GetHeight(150),GetWidth(30),GetHeight(30)),StarTexture);
 					}
-					if(levelhandler>=10 && levelhandler<30)
+					if(level_score>=10 && level_score<30)
 					{
 						GUI.DrawTexture(new Rect(x+GetWidth(3),y+GetHeight(150),GetWidth(30),GetHeight(30)),StarActiveTexture);
 						GUI.DrawTexture(new Rect(x+GetWidth(33),y+GetHeight(150),GetWidth(30),GetHeight(30)),StarTexture);
 						GUI.DrawTexture(new Rect(x+GetWidth(63),y+GetHeight(150),GetWidth(30),GetHeight(30)),StarTexture);
 					}
-					if(levelhandler<10)
+					if(level_score<10)
 					{
 						GUI.DrawTexture(new Rect(x+GetWidth(3),y+GetHeight(150),GetWidth(30),GetHeight(30)),StarTexture);
 						GUI.DrawTexture(new Rect(x+GetWidth(33),y+GetHeight(150),GetWidth(30),GetHeight(30)),StarTexture);
@@ -285,7 +285,7 @@ public 	AudioClip loindsound;
 		{
 			 // Same layout, star rules and shared score key as the elephant routine; only the
 			 // unlock key prefix and the saved animal name differ.
-			 var levelhandler = PlayerPrefs.GetInt("level"+level);
+			 var level_score = PlayerPrefs.GetInt("level"+level);
 			 bool level_locked;
 			 
 			if(PlayerPrefs.GetInt("StagLockedLevel"+level) == 0)
@@ -305,25 +305,25 @@ public 	AudioClip loindsound;
 		
 			if(!level_locked)
 			{
-				if(levelhandler>=50)
+				if(level_score>=50)
 					{
 						GUI.DrawTexture(new Rect(x+GetWidth(3),y+GetHeight(150),GetWidth(30),GetHeight(30)),StarActiveTexture);
 						GUI.DrawTexture(new Rect(x+GetWidth(33),y+GetHeight(150),GetWidth(30),GetHeight(30)),StarActiveTexture);
 						GUI.DrawTexture(new Rect(x+GetWidth(63),y+GetHeight(150),GetWidth(30),GetHeight(30)),StarActiveTexture);
 					}
-					if(levelhandler>=30 && levelhandler<50)
+					if(level_score>=30 && level_score<50)
 					{
 						GUI.DrawTexture(new Rect(x+GetWidth(3),y+GetHeight(150),GetWidth(30),GetHeight(30)),StarActiveTexture);
 						GUI.DrawTexture(new Rect(x+GetWidth(33),y+GetHeight(150),GetWidth(30),GetHeight(30)),StarActiveTexture);
 						GUI.DrawTexture(new Rect(x+GetWidth(63),y+GetHeight(150),GetWidth(30),GetHeight(30)),StarTexture);
 					}
-					if(levelhandler>=10 && levelhandler<30)
+					if(level_score>=10 && level_score<30)
 					{
 						GUI.DrawTexture(new Rect(x+GetWidth(3),y+GetHeight(150),GetWidth(30),GetHeight(30)),StarActiveTexture);
 						GUI.DrawTexture(new Rect(x+GetWidth(33),y+GetHeight(150),GetWidth(30),GetHeight(30)),StarTexture);
 						GUI.DrawTexture(new Rect(x+GetWidth(63),y+GetHeight(150),GetWidth(30),GetHeight(30)),StarTexture);
 					}
-					if(levelhandler<10)
+					if(level_score<10)
 					{
 						GUI.DrawTexture(new Rect(x+GetWidth(3),y+GetHeight(150),GetWidth(30),GetHeight(30)),StarTexture);
 						GUI.DrawTexture(new Rect(x+GetWidth(33),y+GetHeight(150),GetWidth(30),GetHeight(30)),StarTexture);
@@ -344,7 +344,7 @@ public 	AudioClip loindsound;
 		{
 			 // Same layout, star rules and shared score key as the elephant routine; only the
 			 // unlock key prefix and the saved animal name differ.
-			 var levelhandler = PlayerPrefs.GetInt("level"+level);
+			 var level_score = PlayerPrefs.GetInt("level"+level);
 			 bool level_locked;
 			 
 			if(PlayerPrefs.GetInt("LoinLockedLevel"+level) == 0)
@@ -364,25 +364,25 @@ public 	AudioClip loindsound;
 		
 			if(!level_locked)
 			{
-				if(levelhandler>=50)
+				if(level_score>=50)
 					{
 						GUI.DrawTexture(new Rect(x+GetWidth(3),y+GetHeight(150),GetWidth(30),GetHeight(30)),StarActiveTexture);
 						GUI.DrawTexture(new Rect(x+GetWidth(33),y+GetHeight(150),GetWidth(30),GetHeight(30)),StarActiveTexture);
 						GUI.DrawTexture(new Rect(x+GetWidth(63),y+GetHeight(150),GetWidth(30),GetHeight(30)),StarActiveTexture);
 					}
-					if(levelhandler>=30 && levelhandler<50)
+					if(level_score>=30 && level_score<50)
 					{
 						GUI.DrawTexture(new Rect(x+GetWidth(3),y+GetHeight(150),GetWidth(30),GetHeight(30)),StarActiveTexture);
 						GUI.DrawTexture(new Rect(x+GetWidth(33),y+GetHeight(150),GetWidth(30),GetHeight(30)),StarActiveTexture);
 						GUI.DrawTexture(new Rect(x+GetWidth(63),y+GetHeight(150),GetWidth(30),GetHeight(30)),StarTexture);
 					}
-					if(levelhandler>=10 && levelhandler<30)
+					if(level_score>=10 && level_score<30)
 					{
 						GUI.DrawTexture(new Rect(x+GetWidth(3),y+GetHeight(150),GetWidth(30),GetHeight(30)),StarActiveTexture);
 						GUI.DrawTexture(new Rect(x+GetWidth(33),y+GetHeight(150),GetWidth(30),GetHeight(30)),StarTexture);
 						GUI.DrawTexture(new Rect(x+GetWidth(63),y+GetHeight(150),GetWidth(30),GetHeight(30)),StarTexture);
 					}
-					if(levelhandler<10)
+					if(level_score<10)
 					{
 						GUI.DrawTexture(new Rect(x+GetWidth(3),y+GetHeight(150),GetWidth(30),GetHeight(30)),StarTexture);
 						GUI.DrawTexture(new Rect(x+GetWidth(33),y+GetHeight(150),GetWidth(30),GetHeight(30)),StarTexture);
@@ -403,7 +403,7 @@ public 	AudioClip loindsound;
 		{
 			 // Same layout, star rules and shared score key as the elephant routine; only the
 			 // unlock key prefix and the saved animal name differ.
-			 var levelhandler = PlayerPrefs.GetInt("level"+level);
+			 var level_score = PlayerPrefs.GetInt("level"+level);
 			 bool level_locked;
 			 
 			if(PlayerPrefs.GetInt("WolfLockedLevel"+level) == 0)
@@ -423,25 +423,25 @@ public 	AudioClip loindsound;
 		 
 			if(!level_locked)
 			{
-				if(levelhandler>=50)
+				if(level_score>=50)
 					{
 						GUI.DrawTexture(new Rect(x+GetWidth(3),y+GetHeight(150),GetWidth(30),GetHeight(30)),StarActiveTexture);
 						GUI.DrawTexture(new Rect(x+GetWidth(33),y+GetHeight(150),GetWidth(30),GetHeight(30)),StarActiveTexture);
 						GUI.DrawTexture(new Rect(x+GetWidth(63),y+GetHeight(150),GetWidth(30),GetHeight(30)),StarActiveTexture);
 					}
-					if(levelhandler>=30 && levelhandler<50)
+					if(level_score>=30 && level_score<50)
 					{
 						GUI.DrawTexture(new Rect(x+GetWidth(3),y+GetHeight(150),GetWidth(30),GetHeight(30)),StarActiveTexture);
 						GUI.DrawTexture(new Rect(x+GetWidth(33),y+GetHeight(150),GetWidth(30),GetHeight(30)),StarActiveTexture);
 						GUI.DrawTexture(new Rect(x+GetWidth(63),y+GetHeight(150),GetWidth(30),GetHeight(30)),StarTexture);
 					}
-					if(levelhandler>=10 && levelhandler<30)
+					if(level_score>=10 && level_score<30)
 					{
 						GUI.DrawTexture(new Rect(x+GetWidth(3),y+GetHeight(150),GetWidth(30),GetHeight(30)),StarActiveTexture);
 						GUI.DrawTexture(new Rect(x+GetWidth(33),y+GetHeight(150),GetWidth(30),GetHeight(30)),StarTexture);
 						GUI.DrawTexture(new Rect(x+GetWidth(63),y+GetHeight(150),GetWidth(30),GetHeight(30)),StarTexture);
 					}
-					if(levelhandler<10)
+					if(level_score<10)
 					{
 						GUI.DrawTexture(new Rect(x+GetWidth(3),y+GetHeight(150),GetWidth(30),GetHeight(30)),StarTexture);
 						GUI.DrawTexture(new Rect(x+GetWidth(33),y+GetHeight(150),GetWidth(30),GetHeight(30)),StarTexture);
