@@ -223,11 +223,10 @@ public 	AudioClip loindsound;
 			else
 				level_locked = false;
 				
-		     Rect myRect = new Rect(x,y,w,h);
 		
 			// The style button is drawn even for a locked level; only the press is ignored while
 			// locked.
-			if(GUI.Button(myRect,"",lvltextur) && !level_locked)
+			if(GUI.Button(new Rect(x,y,w,h),"",lvltextur) && !level_locked)
 			{
 				isLoadingLevel = true;
 				// Loads the scene whose build index equals the level number, so levels 1 to 6 must
@@ -293,9 +292,8 @@ public 	AudioClip loindsound;
 			else
 				level_locked = false;
 				
-		    Rect myRect = new Rect(x,y,w,h);
 		
-			if(GUI.Button(myRect,"",lvltextur) && !level_locked)
+			if(GUI.Button(new Rect(x,y,w,h),"",lvltextur) && !level_locked)
 			{
 				isLoadingLevel = true;
 				Application.LoadLevel(level);
@@ -352,9 +350,8 @@ public 	AudioClip loindsound;
 			else
 				level_locked = false;
 				
-		     Rect myRect = new Rect(x,y,w,h);
 		
-			if(GUI.Button(myRect,"",lvltextur) && !level_locked)
+			if(GUI.Button(new Rect(x,y,w,h),"",lvltextur) && !level_locked)
 			{
 				isLoadingLevel = true;
 				Application.LoadLevel(level);
@@ -411,9 +408,8 @@ public 	AudioClip loindsound;
 			else
 				level_locked = false;
 				
-		     Rect myRect = new Rect(x,y,w,h);
 		
-			if(GUI.Button(myRect,"",lvltextur) && !level_locked)
+			if(GUI.Button(new Rect(x,y,w,h),"",lvltextur) && !level_locked)
 			{
 				isLoadingLevel = true;
 				Application.LoadLevel(level);
