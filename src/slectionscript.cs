@@ -196,20 +196,20 @@ public 	AudioClip loindsound;
 		/// Picks one drawing routine per animal; if currentanimal matches none of the four strings,
 		/// nothing is drawn for the level.
 		/// </summary>
-		public void createLevelItem(int level,float x,float y,float w,float h,GUIStyle lvltextur)
+		public void createLevelItem(int level,float x,float y,float w,float h,GUIStyle levelTexture)
 		{
 			
 			 if (currentanimal == "elephant")
-					 elephantlevel(level,x,y,w,h,lvltextur);
+					 elephantlevel(level,x,y,w,h,levelTexture);
 			 if (currentanimal == "Stag")
-					 staglevel(level,x,y,w,h,lvltextur);
+					 staglevel(level,x,y,w,h,levelTexture);
 			 if (currentanimal == "loin")
-					 Loinlevel(level,x,y,w,h,lvltextur);
+					 Loinlevel(level,x,y,w,h,levelTexture);
 			 if (currentanimal == "wolf")
-					 wolflevel(level,x,y,w,h,lvltextur);
+					 wolflevel(level,x,y,w,h,levelTexture);
 		}
 		
-		public void elephantlevel(int level,float x,float y,float w,float h,GUIStyle lvltextur)
+		public void elephantlevel(int level,float x,float y,float w,float h,GUIStyle levelTexture)
 		{
 			 // The score key holds no animal name, so all four animals read the same score for a
 			 // given level number.
@@ -226,7 +226,7 @@ public 	AudioClip loindsound;
 		
 			// The style button is drawn even for a locked level; only the press is ignored while
 			// locked.
-			if(GUI.Button(new Rect(x,y,w,h),"",lvltextur) && !level_locked)
+			if(GUI.Button(new Rect(x,y,w,h),"",levelTexture) && !level_locked)
 			{
 				isLoadingLevel = true;
 				// Loads the scene whose build index equals the level number, so levels 1 to 6 must
@@ -280,7 +280,7 @@ public 	AudioClip loindsound;
 			
 		}
 		
-		public void staglevel(int level,float x,float y,float w,float h,GUIStyle lvltextur)
+		public void staglevel(int level,float x,float y,float w,float h,GUIStyle levelTexture)
 		{
 			 // Same layout, star rules and shared score key as the elephant routine; only the
 			 // unlock key prefix and the saved animal name differ.
@@ -293,7 +293,7 @@ public 	AudioClip loindsound;
 				level_locked = false;
 				
 		
-			if(GUI.Button(new Rect(x,y,w,h),"",lvltextur) && !level_locked)
+			if(GUI.Button(new Rect(x,y,w,h),"",levelTexture) && !level_locked)
 			{
 				isLoadingLevel = true;
 				Application.LoadLevel(level);
@@ -338,7 +338,7 @@ public 	AudioClip loindsound;
 					} 
 					
 		}
-		public void Loinlevel(int level,float x,float y,float w,float h,GUIStyle lvltextur)
+		public void Loinlevel(int level,float x,float y,float w,float h,GUIStyle levelTexture)
 		{
 			 // Same layout, star rules and shared score key as the elephant routine; only the
 			 // unlock key prefix and the saved animal name differ.
@@ -351,7 +351,7 @@ public 	AudioClip loindsound;
 				level_locked = false;
 				
 		
-			if(GUI.Button(new Rect(x,y,w,h),"",lvltextur) && !level_locked)
+			if(GUI.Button(new Rect(x,y,w,h),"",levelTexture) && !level_locked)
 			{
 				isLoadingLevel = true;
 				Application.LoadLevel(level);
@@ -396,7 +396,7 @@ public 	AudioClip loindsound;
 					} 
 					
 		}
-		public void wolflevel(int level,float x,float y,float w,float h,GUIStyle lvltextur)
+		public void wolflevel(int level,float x,float y,float w,float h,GUIStyle levelTexture)
 		{
 			 // Same layout, star rules and shared score key as the elephant routine; only the
 			 // unlock key prefix and the saved animal name differ.
@@ -409,7 +409,7 @@ public 	AudioClip loindsound;
 				level_locked = false;
 				
 		
-			if(GUI.Button(new Rect(x,y,w,h),"",lvltextur) && !level_locked)
+			if(GUI.Button(new Rect(x,y,w,h),"",levelTexture) && !level_locked)
 			{
 				isLoadingLevel = true;
 				Application.LoadLevel(level);
