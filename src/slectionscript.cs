@@ -5,7 +5,7 @@ using System.Collections;
 public class slectionscript : MonoBehaviour {
 	public  GUIStyle NextButtonStyle;
 	public  GUIStyle BackButtonStyle;
-	Animalselection curentslectanimal = Animalselection.elephant;
+	Animalselection currentSelectedAnimal = Animalselection.elephant;
 	public  GUIStyle playStyle;
 	public  GUIStyle backStyle;
 	public  Rect playPos;
@@ -486,11 +486,11 @@ public 	AudioClip loindsound;
 		}
 	 
 	/// <summary>
-	/// Sets curentslectanimal, which the shown code never reads; the screen goes by the
+	/// Sets currentSelectedAnimal, which the shown code never reads; the screen goes by the
 	/// currentanimal string instead.
 	/// </summary>
 	public void Main () {
-		curentslectanimal = Animalselection.loin;
+		currentSelectedAnimal = Animalselection.loin;
 		}
 	
 
